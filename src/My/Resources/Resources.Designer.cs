@@ -24,8 +24,7 @@ namespace TorrentCascade.My.Resources
 			{
 				if (object.ReferenceEquals(Resources.resourceMan, null))
 				{
-					ResourceManager resourceManager = new ResourceManager("TorrentCascade.Resources", typeof(Resources).Assembly);
-					Resources.resourceMan = resourceManager;
+					Resources.resourceMan = new ResourceManager("TorrentCascade.Resources", typeof(Resources).Assembly);
 				}
 				return Resources.resourceMan;
 			}
